@@ -1,0 +1,9 @@
+namespace WebMUD.Core.Shared
+{
+    public enum SneakResult 
+    {
+        CantSneakRightNow = 0, 
+        SuccessDontThinkYouAreSneaking = 1,
+        SuccessThinkYouAreSneaking =2,
+    }
+}

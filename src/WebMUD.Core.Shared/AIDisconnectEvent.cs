@@ -1,0 +1,6 @@
+namespace WebMUD.Core.Shared;
+
+public class AIDisconnectEvent
+{
+    public string Reason { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace WebMUD.Core.Shared
+{
+    public class AILoopEvent
+    {
+        public AILoopResult Result { get; set; }
+    }
+}

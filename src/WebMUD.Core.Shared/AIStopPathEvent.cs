@@ -1,0 +1,6 @@
+namespace WebMUD.Core.Shared;
+
+public class AIStopPathEvent
+{
+    public AIStopPathResult Result { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace WebMUD.Core.Shared;
+
+public enum ActionFigureType
+{
+    Player = 0,
+    Mob = 1,
+}

@@ -1,0 +1,7 @@
+namespace WebMUD.Core.Shared;
+
+public class BankAccountInfo
+{
+    public string BankName { get; set; }
+    public long Balance { get; set; }
+}

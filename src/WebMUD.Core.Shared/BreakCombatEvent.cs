@@ -1,0 +1,6 @@
+namespace WebMUD.Core.Shared;
+
+public class BreakCombatEvent
+{
+    public ActionFigureInfo BreakFigure { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace WebMUD.Core.Shared;
+
+public class CorpsePopEvent
+{
+    public ActionFigureInfo Character { get; set; } = null;
+}

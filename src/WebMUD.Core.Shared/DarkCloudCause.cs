@@ -1,0 +1,6 @@
+namespace WebMUD.Core.Shared;
+
+public enum DarkCloudCause
+{
+    AttackingGood = 0
+}

@@ -1,0 +1,7 @@
+namespace WebMUD.Core.Shared;
+public class DeathEvent
+{
+    public ActionFigureInfo? RIPFigure { get; set; }
+    public string? DeathMessage { get; set; }
+    public int? LivesLeft { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace WebMUD.Core.Shared;
+
+public class DeathResult
+{
+    public ActionFigureInfo? TheDead { get; set; }
+    public string? DeathMessage { get; set; }
+}

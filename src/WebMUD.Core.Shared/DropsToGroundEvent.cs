@@ -1,0 +1,7 @@
+namespace WebMUD.Core.Shared
+{
+    public class DropsToGroundEvent
+    {
+        public PlayerInfo? DropsToGroundPlayer { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace WebMUD.Core.Shared;
+
+public enum ExpChartResult
+{
+    Success = 0
+}

@@ -1,0 +1,7 @@
+namespace WebMUD.Core.Shared;
+
+public enum GetDropTarget
+{
+    Item = 0,
+    Coins = 1
+}

@@ -1,0 +1,5 @@
+namespace WebMUD.Core.Shared;
+public class HearMovementEvent
+{
+    public ExitDirection FromDirection { get; set; }
+}

@@ -1,0 +1,5 @@
+namespace WebMUD.Core.Shared;
+public class HideEvent
+{
+    public HideResult Result { get; set; }
+}

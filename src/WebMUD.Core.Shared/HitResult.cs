@@ -1,0 +1,10 @@
+namespace WebMUD.Core.Shared
+{
+    public class HitResult
+    {
+        public HitResult()
+        {
+
+        }
+    }
+}

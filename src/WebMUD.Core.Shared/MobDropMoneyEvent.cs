@@ -1,0 +1,5 @@
+namespace WebMUD.Core.Shared;
+public class MobDropMoneyEvent
+{
+    public List<CoinRoll>? DroppedCoinRolls { get; set; }
+}

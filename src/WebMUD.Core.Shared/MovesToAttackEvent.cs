@@ -1,0 +1,7 @@
+namespace WebMUD.Core.Shared;
+
+public class MovesToAttackEvent
+{
+    public ActionFigureInfo Attacker { get; set; }
+    public ActionFigureInfo Target { get; set; }
+}

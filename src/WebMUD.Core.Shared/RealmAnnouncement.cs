@@ -1,0 +1,6 @@
+namespace WebMUD.Core.Shared;
+
+public class RealmAnnouncement
+{
+    public string Message { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace WebMUD.Core.Shared;
+
+public class SneakEvent
+{
+    public SneakResult Result { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace WebMUD.Core.Shared;
+
+public class UserDisconnect
+{
+    public string ConnectionID { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace WebMUD.Core.Shared;
+
+public class VerboseEvent
+{
+    public bool Enabled { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace WebMUD.Core.Shared;
+
+public class WealthEvent
+{
+    public long TotalWealth { get; set; }
+}
