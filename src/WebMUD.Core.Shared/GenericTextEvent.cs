@@ -37,9 +37,15 @@ namespace WebMUD.Core.Shared
             _currentSb.Append(text);
         }
 
+        public List<GenericText> GetGenericTexts()
+        {
+            _currentText.Text = _currentSb.ToString();
+            return _currentList.Append(_currentText).ToList();
+        }
+
         public override string ToString()
         {
-            return _currentSb.ToString();
+            return string.Concat(_currentList.Select(t => t.Text)) + _currentSb.ToString();
         }
     }
 
