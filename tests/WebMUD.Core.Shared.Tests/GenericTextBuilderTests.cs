@@ -13,7 +13,7 @@ public class GenericTextBuilderTests
         builder.Append(" here", AnsiColor.Default);
         builder.Append(".", AnsiColor.Default);
 
-        var texts = new GenericTextEvent { GenericTexts = builder.GetGenericTexts() }.GenericTexts;
+        var texts = builder.GetGenericTexts();
 
         Assert.Equal(new[] { "You see ", "a fat orc", " and ", "a dagger", " here." }, texts.Select(t => t.Text));
         Assert.Equal(new[] { "text-light-orange", "text-red", "text-light-orange", "text-light-blue", "text-light-orange" },
