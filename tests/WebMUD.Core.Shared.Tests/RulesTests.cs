@@ -25,4 +25,15 @@ public class RulesTests
         Assert.Equal(14, TrainStats.CalcChangeCost(50, 50, 62));
         Assert.Equal(0, TrainStats.CalcChangeCost(50, 60, 55));
     }
+
+    [Fact]
+    public void CombatSwingDebugInfoLineShowsEachFigureUnderItsOwnTag()
+    {
+        var info = new CombatSwingDebugInfo
+        {
+            Accuracy = 55, TargetAC = 20, TargetDR = 3, EffectiveAccuracy = 40, HitRoll = 31, TargetDodge = 5,
+            DodgeRoll = 80, MinDamage = 2, MaxDamage = 9, DamageRoll = 6, EnergySpent = 250,
+        };
+        Assert.Equal("acc:55;acdr:20/3;eacc:40;hrl:31;do:5;dorl:80;min:2;max:9;darl:6;nrg:250", info.ToString());
+    }
 }
