@@ -4,7 +4,8 @@ public static class EnumerableExtensions
 {
     public static bool TryFirstOrDefault<T>(this IEnumerable<T> source, Func<T, bool> predicate, out T value)
     {
-        value = source.FirstOrDefault(predicate);
-        return (value != null);
+        var found = false;
+        value = source.FirstOrDefault(item => found = predicate(item));
+        return (found && value != null);
     }
 }

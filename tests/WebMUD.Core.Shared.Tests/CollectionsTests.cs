@@ -11,6 +11,7 @@ public class CollectionsTests
         Assert.Equal("goblin", found);
         Assert.False(names.TryFirstOrDefault(n => n.StartsWith("x"), out var missing));
         Assert.Null(missing);
+        Assert.False(new[] { 0, 1 }.TryFirstOrDefault(n => n > 5, out _));
     }
 
     [Fact]
