@@ -26,12 +26,10 @@ public class RealmEvent
 
     public T EventDataTo<T>() where T : class
     {
-        var o = (JsonElement)(dynamic)EventData;
-        var o2 = JsonSerializer.Deserialize<T>(o,
+        return JsonSerializer.Deserialize<T>((JsonElement)EventData,
             new JsonSerializerOptions()
             {
                 PropertyNamingPolicy = JsonNamingPolicy.CamelCase
             });
-        return o2;
     }
 }
