@@ -16,7 +16,7 @@ namespace WebMUD.Core.Shared
     public class GenericTextBuilder
     {
         private List<GenericText> _currentList = new List<GenericText>(10);
-        private GenericText _currentText = new GenericText() { AnsiColor = WebMUD.Core.Shared.AnsiColor.Default };
+        private GenericText _currentText = new GenericText() { AnsiColor = AnsiColor.Default };
         private System.Text.StringBuilder _currentSb = new System.Text.StringBuilder(1000);
 
         public void Append(string text, AnsiColor? ansiColor = null)
