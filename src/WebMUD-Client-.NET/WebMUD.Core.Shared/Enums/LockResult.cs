@@ -2,7 +2,7 @@ namespace WebMUD.Core.Shared
 {
     public enum LockResult
     {
-        MustSpecifyDirection = 00, 
+        MustSpecifyDirection = 0, 
         NoExitThatDirection = 1, 
         NoDoorGateThatDirection = 2, 
         StillOpen = 3, 

@@ -2,7 +2,7 @@ namespace WebMUD.Core.Shared
 {
     public enum OpenResult
     {
-        MustSpecifyDirection = 00,
+        MustSpecifyDirection = 0,
         NoExitThatDirection = 1,
         NoDoorGateThatDirection = 2,
         AlreadyOpen =3,
